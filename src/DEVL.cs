@@ -15,7 +15,7 @@ namespace HSDAQNet_DEVL
 
         public static bool HS_SendRecv(IntPtr hobj, string cmd, ref string rec, int timeout)
         {
-            byte[] Cmd = System.Text.Encoding.UTF8.GetBytes(cmd);
+            byte[] Cmd = System.Text.Encoding.UTF8.GetBytes(cmd + "\0");
             // A new array starts zeroed, so unfilled bytes decode as trailing '\0' characters.
             byte[] Rec = new byte[256];
             bool ret = false;
