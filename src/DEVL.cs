@@ -29,8 +29,7 @@ namespace HSDAQNet_DEVL
             }
             // receiving is good, but may contains rubbish
             // for this situation, the receiver should handle it
-            string Rety_Re = System.Text.Encoding.ASCII.GetString(Rec, 0, Rec.Length);
-            rec = Rety_Re;
+            rec = System.Text.Encoding.ASCII.GetString(Rec, 0, Rec.Length);
             return ret;
         }
     }
